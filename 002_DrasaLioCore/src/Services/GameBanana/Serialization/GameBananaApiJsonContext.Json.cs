@@ -1,0 +1,287 @@
+namespace DrasaLio.Core.Services.GameBanana.Serialization;
+
+internal partial class GameBananaApiJsonContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+{
+    /// <summary>
+    /// This builds the contract for one page of mod search results, which holds the paging details
+    /// plus the list of mod records. A page is read in a single pass and never filled in by setters
+    /// afterwards.
+    /// </summary>
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>> Create_ApiPaginatedResponseApiModRecord(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        // If the options carry a converter for this type, its info is used in place of the object
+        // contract built below. The originating resolver is still stamped on it.
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>> info))
+        {
+            var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>
+            {
+                ObjectCreator = null,
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>() { Metadata = (global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)args[0], Records = (global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)args[1] },
+                PropertyMetadataInitializer = _ => ApiPaginatedResponseApiModRecordPropInit(options),
+                ConstructorParameterMetadataInitializer = ApiPaginatedResponseApiModRecordCtorParamInit,
+                ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                SerializeHandler = ApiPaginatedResponseApiModRecordSerializeHandler
+            };
+
+            info = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>(options, objectInfo);
+            // Number handling stays at the default, so the counts must arrive as JSON numbers. A
+            // quoted number such as "20" fails to read unless the options say otherwise.
+            info.NumberHandling = default;
+        }
+        // Marking this context as the originating resolver ties the returned info to this context.
+        // It is set on both paths, so a converter-supplied info is tagged the same way.
+        info.OriginatingResolver = this;
+        return info;
+    }
+
+    /// <summary>
+    /// This returns the two property descriptions in a fixed order, with index 0 for Metadata and
+    /// index 1 for Records. Lookups by JSON name depend on the JsonPropertyName values given here.
+    /// </summary>
+    private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ApiPaginatedResponseApiModRecordPropInit(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
+
+        var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)obj).Metadata,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "Metadata",
+            JsonPropertyName = "_aMetadata",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetProperty("Metadata", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>(options, info0);
+
+        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)obj).Records,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "Records",
+            JsonPropertyName = "_aRecords",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetProperty("Records", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>(options, info1);
+        // The Records list is declared non-nullable for both get and set. When the options respect
+        // nullable annotations, a JSON null for "_aRecords" can be rejected. Metadata carries no
+        // such marking, so a null there is let through.
+        properties[1].IsGetNullable = false;
+        properties[1].IsSetNullable = false;
+
+        return properties;
+    }
+    private void ApiPaginatedResponseApiModRecordSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>? value)
+    {
+        // A null response is written as the JSON literal null rather than as an empty object.
+        if (value is null)
+        {
+            writer.WriteNullValue();
+            return;
+        }
+
+        // The object is written straight to the writer in a fixed order: "_aMetadata" first, then
+        // "_aRecords". This order matches the order in which properties are declared above.
+        writer.WriteStartObject();
+        writer.WritePropertyName(PropName__aMetadata);
+        ApiPaginationMetadataSerializeHandler(writer, value.Metadata);
+        writer.WritePropertyName(PropName__aRecords);
+        ListApiModRecordSerializeHandler(writer, value.Records);
+        writer.WriteEndObject();
+    }
+
+    private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] ApiPaginatedResponseApiModRecordCtorParamInit() => new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+    {
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "Metadata",
+            ParameterType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Position = 0,
+            IsNullable = true,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "Records",
+            ParameterType = typeof(global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Position = 1,
+            IsNullable = false,
+            IsMemberInitializer = true
+        }
+    };
+
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata> Create_ApiPaginationMetadata(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata> info))
+        {
+            var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>
+            {
+                ObjectCreator = null,
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata() { RecordCount = (int)args[0], PerPage = (int)args[1], IsComplete = (bool)args[2] },
+                PropertyMetadataInitializer = _ => ApiPaginationMetadataPropInit(options),
+                ConstructorParameterMetadataInitializer = ApiPaginationMetadataCtorParamInit,
+                ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                SerializeHandler = ApiPaginationMetadataSerializeHandler
+            };
+
+            info = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>(options, objectInfo);
+            info.NumberHandling = default;
+        }
+        info.OriginatingResolver = this;
+        return info;
+    }
+
+    /// <summary>
+    /// This describes the three paging fields. The array size of 3 must grow if a field is added to
+    /// ApiPaginationMetadata, along with the creator casts and the parameter list.
+    /// </summary>
+    private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ApiPaginationMetadataPropInit(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[3];
+
+        var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).RecordCount,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "RecordCount",
+            JsonPropertyName = "_nRecordCount",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("RecordCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info0);
+
+        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).PerPage,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "PerPage",
+            JsonPropertyName = "_nPerpage",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("PerPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info1);
+
+        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).IsComplete,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "IsComplete",
+            JsonPropertyName = "_bIsComplete",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("IsComplete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info2);
+
+        return properties;
+    }
+    private void ApiPaginationMetadataSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata? value)
+    {
+        if (value is null)
+        {
+            writer.WriteNullValue();
+            return;
+        }
+
+        writer.WriteStartObject();
+        // The numbers and the flag are written inline with no nested handler, since they are plain
+        // int and bool values. Their keys reuse the same prefixed names used for reading.
+        writer.WriteNumber(PropName__nRecordCount, value.RecordCount);
+        writer.WriteNumber(PropName__nPerpage, value.PerPage);
+        writer.WriteBoolean(PropName__bIsComplete, value.IsComplete);
+        writer.WriteEndObject();
+    }
+
+    private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] ApiPaginationMetadataCtorParamInit() => new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+    {
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "RecordCount",
+            ParameterType = typeof(int),
+            Position = 0,
+            IsNullable = false,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "PerPage",
+            ParameterType = typeof(int),
+            Position = 1,
+            IsNullable = false,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "IsComplete",
+            ParameterType = typeof(bool),
+            Position = 2,
+            IsNullable = false,
+            IsMemberInitializer = true
+        }
+    };
+
+    /// <summary>
+    /// This builds the reading contract for a single preview image. It follows the same pattern as
+    /// the two types above: a custom converter wins if one exists, otherwise the values are
+    /// gathered and the object is built once with an initializer.
+    /// </summary>
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage> Create_ApiPreviewImage(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage> info))
+        {
+            var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage>
+            {
+                ObjectCreator = null,
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage() { BaseUrl = (string)args[0], File = (string)args[1], File220 = (string)args[2], File530 = (string)args[3], File100 = (string)args[4] },
+                PropertyMetadataInitializer = _ => ApiPreviewImagePropInit(options),
+                ConstructorParameterMetadataInitializer = ApiPreviewImageCtorParamInit,
+                ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                SerializeHandler = ApiPreviewImageSerializeHandler
+            };
+
+            info = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage>(options, objectInfo);
+            info.NumberHandling = default;
+        }
+        info.OriginatingResolver = this;
+        return info;
+    }
+}
