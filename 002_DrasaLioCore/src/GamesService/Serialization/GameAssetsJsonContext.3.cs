@@ -19,7 +19,6 @@ namespace DrasaLio.Core.GamesService.Serialization
     using global::System.Text.Json;
     using global::System.Text.Json.Nodes;
     using global::System.Text.Json.Serialization;
-    using global::System.Text.Json.Serialization.Converters;
     using global::System.Text.Json.Serialization.Metadata;
     using global::System.Threading;
     using global::System.Threading.Tasks;

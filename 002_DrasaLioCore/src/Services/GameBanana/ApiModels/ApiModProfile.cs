@@ -28,7 +28,7 @@ public record ApiModProfile
     public ApiImagesRoot? PreviewMedia { get; init; }
 
     [JsonPropertyName("_aCategory")]
-    public ApiModCategory? Category { get; init; }
+    public ApiRootCategory? Category { get; init; }
 
     [JsonConverter(typeof(FlexibleStringConverter))]
     [JsonPropertyName("_sProfileUrl")]

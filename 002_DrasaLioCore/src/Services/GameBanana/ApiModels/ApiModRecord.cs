@@ -42,7 +42,7 @@ public class ApiModRecord
     public ApiCategoryItem? Category { get; set; }
 
     [JsonPropertyName("_aRootCategory")]
-    public ApiModCategory? RootCategory { get; set; }
+    public ApiRootCategory? RootCategory { get; set; }
 
     [JsonPropertyName("_aSubmitter")]
     public ApiModSubmitter? Submitter { get; set; }

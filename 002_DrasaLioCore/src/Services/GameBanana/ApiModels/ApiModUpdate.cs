@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.Json;
 using System.Text.Json.Serialization;
 
 namespace DrasaLio.Core.Services.GameBanana.ApiModels;
@@ -10,9 +11,9 @@ namespace DrasaLio.Core.Services.GameBanana.ApiModels;
 public class ApiModUpdate
 {
     /// <summary>
-    /// String with no FlexibleStringConverter, so a numeric JSON id would fail to read unless
-    /// handled elsewhere.
+    /// String read through FlexibleStringConverter, so a numeric JSON id reads as its text.
     /// </summary>
+    [JsonConverter(typeof(FlexibleStringConverter))]
     [JsonPropertyName("_idRow")]
     public string Id { get; set; } = string.Empty;
 
@@ -39,7 +40,7 @@ public class ApiModUpdate
     public ApiModSubmitter Submitter { get; set; } = new();
 
     [JsonPropertyName("_aRootCategory")]
-    public ApiModCategory RootCategory { get; set; } = new();
+    public ApiRootCategory RootCategory { get; set; } = new();
 
     [JsonPropertyName("_aCategory")]
     public ApiCategoryItem Category { get; set; } = new();
@@ -54,7 +55,25 @@ public class ApiModUpdate
     public List<ApiInfluencer> Influencers { get; set; } = [];
 
     [JsonPropertyName("_aInfluences")]
-    public List<ApiInfluence> Influences { get; set; } = [];
+    public List<ApiInfluencer> Influences { get; set; } = [];
+
+    [JsonPropertyName("_sVersion")]
+    public string? Version { get; set; }
+
+    [JsonPropertyName("_bIsSignificant")]
+    public bool IsSignificant { get; set; }
+
+    [JsonPropertyName("_bHasFiles")]
+    public bool HasFiles { get; set; }
+
+    /// <summary>
+    /// Raw JSON; Undefined when the key is absent.
+    /// </summary>
+    [JsonPropertyName("_aChangeLog")]
+    public JsonElement ChangeLog { get; set; }
+
+    [JsonPropertyName("_aFiles")]
+    public JsonElement Files { get; set; }
 }
 
 /// <summary>

@@ -30,4 +30,7 @@ public class ApiPaginationMetadata
 
     [JsonPropertyName("_iLastRowId")]
     public int LastRowId { get; set; }
+
+    [JsonPropertyName("_bIsComplete")]
+    public bool IsComplete { get; set; }
 }

@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 namespace DrasaLio.Core.Services.GameBanana.ApiModels;
 
 /// <summary>
-/// Registered in the context but not referenced by the other shown models.
+/// Category of a mod profile, root category of a mod record or an update.
 /// </summary>
 public class ApiRootCategory
 {

@@ -16,7 +16,7 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
             var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>>
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>() { Metadata = (global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)args[0], Records = (global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)args[1] },
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>() { Metadata = (global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)args[0], Records = (global::System.Collections.Generic.List<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)args[1], ErrorCode = (string)args[2], ErrorMessage = (string)args[3], ErrorDisplayMessage = (string)args[4] },
                 PropertyMetadataInitializer = _ => ApiPaginatedResponseApiModRecordPropInit(options),
                 ConstructorParameterMetadataInitializer = ApiPaginatedResponseApiModRecordCtorParamInit,
                 ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
@@ -35,12 +35,13 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
     }
 
     /// <summary>
-    /// This returns the two property descriptions in a fixed order, with index 0 for Metadata and
+    /// This returns the five property descriptions in a fixed order, with index 0 for Metadata and
     /// index 1 for Records. Lookups by JSON name depend on the JsonPropertyName values given here.
+    /// Indices 2 to 4 hold the error fields.
     /// </summary>
     private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ApiPaginatedResponseApiModRecordPropInit(global::System.Text.Json.JsonSerializerOptions options)
     {
-        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[2];
+        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[5];
 
         var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>
         {
@@ -85,6 +86,63 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
         properties[1].IsGetNullable = false;
         properties[1].IsSetNullable = false;
 
+        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)obj).ErrorCode,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "ErrorCode",
+            JsonPropertyName = "_sErrorCode",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetProperty("ErrorCode", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
+
+        var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)obj).ErrorMessage,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "ErrorMessage",
+            JsonPropertyName = "_sErrorMessage",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetProperty("ErrorMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
+
+        var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>)obj).ErrorDisplayMessage,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "ErrorDisplayMessage",
+            JsonPropertyName = "_sErrorDisplayMessage",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>).GetProperty("ErrorDisplayMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
+
         return properties;
     }
     private void ApiPaginatedResponseApiModRecordSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginatedResponse<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiModRecord>? value)
@@ -103,6 +161,9 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
         ApiPaginationMetadataSerializeHandler(writer, value.Metadata);
         writer.WritePropertyName(PropName__aRecords);
         ListApiModRecordSerializeHandler(writer, value.Records);
+        writer.WriteString(PropName__sErrorCode, value.ErrorCode);
+        writer.WriteString(PropName__sErrorMessage, value.ErrorMessage);
+        writer.WriteString(PropName__sErrorDisplayMessage, value.ErrorDisplayMessage);
         writer.WriteEndObject();
     }
 
@@ -123,6 +184,30 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
             Position = 1,
             IsNullable = false,
             IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "ErrorCode",
+            ParameterType = typeof(string),
+            Position = 2,
+            IsNullable = true,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "ErrorMessage",
+            ParameterType = typeof(string),
+            Position = 3,
+            IsNullable = true,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "ErrorDisplayMessage",
+            ParameterType = typeof(string),
+            Position = 4,
+            IsNullable = true,
+            IsMemberInitializer = true
         }
     };
 
@@ -133,7 +218,7 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
             var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata>
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata() { RecordCount = (int)args[0], PerPage = (int)args[1], IsComplete = (bool)args[2] },
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata() { RecordCount = (int)args[0], PerPage = (int)args[1], IsComplete = (bool)args[2], Page = (int)args[3], OrderBy = (string)args[4], Offset = (int)args[5], FirstRowId = (int)args[6], LastRowId = (int)args[7] },
                 PropertyMetadataInitializer = _ => ApiPaginationMetadataPropInit(options),
                 ConstructorParameterMetadataInitializer = ApiPaginationMetadataCtorParamInit,
                 ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
@@ -148,12 +233,12 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
     }
 
     /// <summary>
-    /// This describes the three paging fields. The array size of 3 must grow if a field is added to
+    /// This describes the eight paging fields. The array size of 8 must grow if a field is added to
     /// ApiPaginationMetadata, along with the creator casts and the parameter list.
     /// </summary>
     private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] ApiPaginationMetadataPropInit(global::System.Text.Json.JsonSerializerOptions options)
     {
-        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[3];
+        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[8];
 
         var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
         {
@@ -212,6 +297,101 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
         };
         properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info2);
 
+        var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).Page,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "Page",
+            JsonPropertyName = "_nPage",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("Page", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info3);
+
+        var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).OrderBy,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "OrderBy",
+            JsonPropertyName = "_sOrderBy",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("OrderBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
+
+        var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).Offset,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "Offset",
+            JsonPropertyName = "_iOffset",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("Offset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info5);
+
+        var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).FirstRowId,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "FirstRowId",
+            JsonPropertyName = "_iFirstRowId",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("FirstRowId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info6);
+
+        var info7 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<int>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata),
+            Converter = null,
+            Getter = static obj => ((global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata)obj).LastRowId,
+            Setter = static (obj, value) => throw new global::System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+            IgnoreCondition = default,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = default,
+            PropertyName = "LastRowId",
+            JsonPropertyName = "_iLastRowId",
+            AttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata).GetProperty("LastRowId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, returnType: typeof(int), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info7);
+
         return properties;
     }
     private void ApiPaginationMetadataSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPaginationMetadata? value)
@@ -223,11 +403,16 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
         }
 
         writer.WriteStartObject();
-        // The numbers and the flag are written inline with no nested handler, since they are plain
-        // int and bool values. Their keys reuse the same prefixed names used for reading.
+        // The numbers, the flag and OrderBy are written inline with no nested handler, since they are
+        // plain int, bool and string values. Their keys reuse the same prefixed names used for reading.
         writer.WriteNumber(PropName__nRecordCount, value.RecordCount);
         writer.WriteNumber(PropName__nPerpage, value.PerPage);
         writer.WriteBoolean(PropName__bIsComplete, value.IsComplete);
+        writer.WriteNumber(PropName__nPage, value.Page);
+        writer.WriteString(PropName__sOrderBy, value.OrderBy);
+        writer.WriteNumber(PropName__iOffset, value.Offset);
+        writer.WriteNumber(PropName__iFirstRowId, value.FirstRowId);
+        writer.WriteNumber(PropName__iLastRowId, value.LastRowId);
         writer.WriteEndObject();
     }
 
@@ -256,6 +441,46 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
             Position = 2,
             IsNullable = false,
             IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "Page",
+            ParameterType = typeof(int),
+            Position = 3,
+            IsNullable = false,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "OrderBy",
+            ParameterType = typeof(string),
+            Position = 4,
+            IsNullable = true,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "Offset",
+            ParameterType = typeof(int),
+            Position = 5,
+            IsNullable = false,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "FirstRowId",
+            ParameterType = typeof(int),
+            Position = 6,
+            IsNullable = false,
+            IsMemberInitializer = true
+        },
+        new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+        {
+            Name = "LastRowId",
+            ParameterType = typeof(int),
+            Position = 7,
+            IsNullable = false,
+            IsMemberInitializer = true
         }
     };
 
@@ -271,7 +496,7 @@ internal partial class GameBananaApiJsonContext : global::System.Text.Json.Seria
             var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage>
             {
                 ObjectCreator = null,
-                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage() { BaseUrl = (string)args[0], File = (string)args[1], File220 = (string)args[2], File530 = (string)args[3], File100 = (string)args[4] },
+                ObjectWithParameterizedConstructorCreator = static args => new global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage() { BaseUrl = (string)args[0], File = (string)args[1], File220 = (string)args[2], File530 = (string)args[3], File100 = (string)args[4], Caption = (string)args[5] },
                 PropertyMetadataInitializer = _ => ApiPreviewImagePropInit(options),
                 ConstructorParameterMetadataInitializer = ApiPreviewImageCtorParamInit,
                 ConstructorAttributeProviderFactory = static () => typeof(global::DrasaLio.Core.Services.GameBanana.ApiModels.ApiPreviewImage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),

@@ -11,163 +11,339 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
     internal partial class GameBananaApiJsonContext : JsonSerializerContext {
         
         /// <summary>
-        /// Builds the nine property descriptions for ApiModUpdate, mapping each C# member to the
-        /// site's underscore-prefixed JSON name, for example UpdateId to "_idRow". Each array slot
-        /// index has to match the Position of the same member in ApiModUpdateCtorParamInit.
+        /// Builds the eighteen property descriptions for ApiModUpdate, mapping each C# member to the
+        /// site's underscore-prefixed JSON name, for example Id to "_idRow". The first nine slot
+        /// indexes have to match the Position of the same member in ApiModUpdateCtorParamInit.
         /// </summary>
         private static JsonPropertyInfo[] ApiModUpdatePropInit(JsonSerializerOptions options) {
-            JsonPropertyInfo[] properties = new JsonPropertyInfo[9];
-            JsonPropertyInfoValues<int> info0 = new JsonPropertyInfoValues<int>();
-            info0.IsProperty = true;
-            info0.IsPublic = true;
-            info0.IsVirtual = false;
-            info0.DeclaringType = typeof(ApiModUpdate);
-            info0.Converter = null;
-            info0.Getter = static obj => ((ApiModUpdate)obj).UpdateId;
-            // Every member of ApiModUpdate is init-only, so the property setter always throws;
-            // reading fills the values through the constructor-parameter list in
-            // ApiModUpdateCtorParamInit instead, matched by name and position.
-            info0.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info0.IgnoreCondition = null;
-            info0.HasJsonInclude = false;
-            info0.IsExtensionData = false;
-            info0.NumberHandling = null;
-            info0.PropertyName = "UpdateId";
-            info0.JsonPropertyName = "_idRow";
-            info0.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("UpdateId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null);
-            properties[0] = JsonMetadataServices.CreatePropertyInfo<int>(options, info0);
-            JsonPropertyInfoValues<string> info1 = new JsonPropertyInfoValues<string>();
-            info1.IsProperty = true;
-            info1.IsPublic = true;
-            info1.IsVirtual = false;
-            info1.DeclaringType = typeof(ApiModUpdate);
-            info1.Converter = null;
-            info1.Getter = static obj => ((ApiModUpdate)obj).Title;
-            info1.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info1.IgnoreCondition = null;
-            info1.HasJsonInclude = false;
-            info1.IsExtensionData = false;
-            info1.NumberHandling = null;
-            info1.PropertyName = "Title";
-            info1.JsonPropertyName = "_sName";
-            info1.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Title", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[18];
+            JsonPropertyInfoValues<string> info0 = new JsonPropertyInfoValues<string> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = (JsonConverter<string>)ExpandConverter(typeof(string), new FlexibleStringConverter(), options),
+                Getter = static obj => ((ApiModUpdate)obj).Id,
+                // The first nine members are read as init-only, so their setters throw; reading
+                // fills them through the constructor-parameter list in ApiModUpdateCtorParamInit,
+                // matched by name and position. The other nine keep their setters and defaults.
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Id",
+                JsonPropertyName = "_idRow",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Id", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[0] = JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
+            properties[0].IsGetNullable = false;
+            properties[0].IsSetNullable = false;
+            JsonPropertyInfoValues<string> info1 = new JsonPropertyInfoValues<string> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = (JsonConverter<string>)ExpandConverter(typeof(string), new FlexibleStringConverter(), options),
+                Getter = static obj => ((ApiModUpdate)obj).Name,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Name",
+                JsonPropertyName = "_sName",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[1] = JsonMetadataServices.CreatePropertyInfo<string>(options, info1);
-            JsonPropertyInfoValues<string> info2 = new JsonPropertyInfoValues<string>();
-            info2.IsProperty = true;
-            info2.IsPublic = true;
-            info2.IsVirtual = false;
-            info2.DeclaringType = typeof(ApiModUpdate);
-            info2.Converter = null;
-            info2.Getter = static obj => ((ApiModUpdate)obj).Text;
-            info2.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info2.IgnoreCondition = null;
-            info2.HasJsonInclude = false;
-            info2.IsExtensionData = false;
-            info2.NumberHandling = null;
-            info2.PropertyName = "Text";
-            info2.JsonPropertyName = "_sText";
-            info2.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<string> info2 = new JsonPropertyInfoValues<string> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Text,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Text",
+                JsonPropertyName = "_sText",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Text", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[2] = JsonMetadataServices.CreatePropertyInfo<string>(options, info2);
-            JsonPropertyInfoValues<string> info3 = new JsonPropertyInfoValues<string>();
-            info3.IsProperty = true;
-            info3.IsPublic = true;
-            info3.IsVirtual = false;
-            info3.DeclaringType = typeof(ApiModUpdate);
-            info3.Converter = null;
-            info3.Getter = static obj => ((ApiModUpdate)obj).Version;
-            info3.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info3.IgnoreCondition = null;
-            info3.HasJsonInclude = false;
-            info3.IsExtensionData = false;
-            info3.NumberHandling = null;
-            info3.PropertyName = "Version";
-            info3.JsonPropertyName = "_sVersion";
-            info3.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Version", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<string> info3 = new JsonPropertyInfoValues<string> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Version,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Version",
+                JsonPropertyName = "_sVersion",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Version", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[3] = JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
-            JsonPropertyInfoValues<long> info4 = new JsonPropertyInfoValues<long>();
-            info4.IsProperty = true;
-            info4.IsPublic = true;
-            info4.IsVirtual = false;
-            info4.DeclaringType = typeof(ApiModUpdate);
-            info4.Converter = null;
-            info4.Getter = static obj => ((ApiModUpdate)obj).DateAdded;
-            info4.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info4.IgnoreCondition = null;
-            info4.HasJsonInclude = false;
-            info4.IsExtensionData = false;
-            info4.NumberHandling = null;
-            info4.PropertyName = "DateAdded";
-            // DateAdded is a long read straight from "_tsDateAdded" with no converter, so any
-            // conversion of the number to a date happens outside this contract.
-            info4.JsonPropertyName = "_tsDateAdded";
-            info4.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("DateAdded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(long), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<long> info4 = new JsonPropertyInfoValues<long> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).ReleaseDate,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ReleaseDate",
+                // DateAdded is a long read straight from "_tsDateAdded" with no converter, so any
+                // conversion of the number to a date happens outside this contract.
+                JsonPropertyName = "_tsDateAdded",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("ReleaseDate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(long), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[4] = JsonMetadataServices.CreatePropertyInfo<long>(options, info4);
-            JsonPropertyInfoValues<bool> info5 = new JsonPropertyInfoValues<bool>();
-            info5.IsProperty = true;
-            info5.IsPublic = true;
-            info5.IsVirtual = false;
-            info5.DeclaringType = typeof(ApiModUpdate);
-            info5.Converter = null;
-            info5.Getter = static obj => ((ApiModUpdate)obj).IsSignificant;
-            info5.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info5.IgnoreCondition = null;
-            info5.HasJsonInclude = false;
-            info5.IsExtensionData = false;
-            info5.NumberHandling = null;
-            info5.PropertyName = "IsSignificant";
-            info5.JsonPropertyName = "_bIsSignificant";
-            info5.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("IsSignificant", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<bool> info5 = new JsonPropertyInfoValues<bool> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).IsSignificant,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "IsSignificant",
+                JsonPropertyName = "_bIsSignificant",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("IsSignificant", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[5] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info5);
             // ChangeLog and Files stay as raw JsonElement values, so their inner shape is never
             // checked while reading. Callers have to inspect ValueKind before using them.
-            JsonPropertyInfoValues<JsonElement> info6 = new JsonPropertyInfoValues<JsonElement>();
-            info6.IsProperty = true;
-            info6.IsPublic = true;
-            info6.IsVirtual = false;
-            info6.DeclaringType = typeof(ApiModUpdate);
-            info6.Converter = null;
-            info6.Getter = static obj => ((ApiModUpdate)obj).ChangeLog;
-            info6.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info6.IgnoreCondition = null;
-            info6.HasJsonInclude = false;
-            info6.IsExtensionData = false;
-            info6.NumberHandling = null;
-            info6.PropertyName = "ChangeLog";
-            info6.JsonPropertyName = "_aChangeLog";
-            info6.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("ChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Text.Json.JsonElement), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<JsonElement> info6 = new JsonPropertyInfoValues<JsonElement> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).ChangeLog,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ChangeLog",
+                JsonPropertyName = "_aChangeLog",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("ChangeLog", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Text.Json.JsonElement), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[6] = JsonMetadataServices.CreatePropertyInfo<JsonElement>(options, info6);
-            JsonPropertyInfoValues<bool> info7 = new JsonPropertyInfoValues<bool>();
-            info7.IsProperty = true;
-            info7.IsPublic = true;
-            info7.IsVirtual = false;
-            info7.DeclaringType = typeof(ApiModUpdate);
-            info7.Converter = null;
-            info7.Getter = static obj => ((ApiModUpdate)obj).HasFiles;
-            info7.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info7.IgnoreCondition = null;
-            info7.HasJsonInclude = false;
-            info7.IsExtensionData = false;
-            info7.NumberHandling = null;
-            info7.PropertyName = "HasFiles";
-            info7.JsonPropertyName = "_bHasFiles";
-            info7.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("HasFiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<bool> info7 = new JsonPropertyInfoValues<bool> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).HasFiles,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "HasFiles",
+                JsonPropertyName = "_bHasFiles",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("HasFiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(bool), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[7] = JsonMetadataServices.CreatePropertyInfo<bool>(options, info7);
-            JsonPropertyInfoValues<JsonElement> info8 = new JsonPropertyInfoValues<JsonElement>();
-            info8.IsProperty = true;
-            info8.IsPublic = true;
-            info8.IsVirtual = false;
-            info8.DeclaringType = typeof(ApiModUpdate);
-            info8.Converter = null;
-            info8.Getter = static obj => ((ApiModUpdate)obj).Files;
-            info8.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info8.IgnoreCondition = null;
-            info8.HasJsonInclude = false;
-            info8.IsExtensionData = false;
-            info8.NumberHandling = null;
-            info8.PropertyName = "Files";
-            info8.JsonPropertyName = "_aFiles";
-            info8.AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Files", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Text.Json.JsonElement), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfoValues<JsonElement> info8 = new JsonPropertyInfoValues<JsonElement> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Files,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Files",
+                JsonPropertyName = "_aFiles",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Files", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Text.Json.JsonElement), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[8] = JsonMetadataServices.CreatePropertyInfo<JsonElement>(options, info8);
+            JsonPropertyInfoValues<int> info9 = new JsonPropertyInfoValues<int> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).LikeCount,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).LikeCount = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "LikeCount",
+                JsonPropertyName = "_nLikeCount",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("LikeCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[9] = JsonMetadataServices.CreatePropertyInfo<int>(options, info9);
+            JsonPropertyInfoValues<long> info10 = new JsonPropertyInfoValues<long> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).UpdatedDate,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).UpdatedDate = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "UpdatedDate",
+                JsonPropertyName = "_tsDateUpdated",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("UpdatedDate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(long), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[10] = JsonMetadataServices.CreatePropertyInfo<long>(options, info10);
+            JsonPropertyInfoValues<int> info11 = new JsonPropertyInfoValues<int> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).ViewCount,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).ViewCount = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ViewCount",
+                JsonPropertyName = "_nViewCount",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("ViewCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[11] = JsonMetadataServices.CreatePropertyInfo<int>(options, info11);
+            JsonPropertyInfoValues<ApiPreviewMedia> info12 = new JsonPropertyInfoValues<ApiPreviewMedia> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Preview,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).Preview = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Preview",
+                JsonPropertyName = "_aPreviewMedia",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Preview", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(ApiPreviewMedia), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[12] = JsonMetadataServices.CreatePropertyInfo<ApiPreviewMedia>(options, info12);
+            properties[12].IsGetNullable = false;
+            properties[12].IsSetNullable = false;
+            JsonPropertyInfoValues<ApiModSubmitter> info13 = new JsonPropertyInfoValues<ApiModSubmitter> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Submitter,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).Submitter = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Submitter",
+                JsonPropertyName = "_aSubmitter",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Submitter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(ApiModSubmitter), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[13] = JsonMetadataServices.CreatePropertyInfo<ApiModSubmitter>(options, info13);
+            properties[13].IsGetNullable = false;
+            properties[13].IsSetNullable = false;
+            JsonPropertyInfoValues<ApiRootCategory> info14 = new JsonPropertyInfoValues<ApiRootCategory> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).RootCategory,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).RootCategory = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "RootCategory",
+                JsonPropertyName = "_aRootCategory",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("RootCategory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(ApiRootCategory), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[14] = JsonMetadataServices.CreatePropertyInfo<ApiRootCategory>(options, info14);
+            properties[14].IsGetNullable = false;
+            properties[14].IsSetNullable = false;
+            JsonPropertyInfoValues<ApiCategoryItem> info15 = new JsonPropertyInfoValues<ApiCategoryItem> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Category,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).Category = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Category",
+                JsonPropertyName = "_aCategory",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Category", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(ApiCategoryItem), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[15] = JsonMetadataServices.CreatePropertyInfo<ApiCategoryItem>(options, info15);
+            properties[15].IsGetNullable = false;
+            properties[15].IsSetNullable = false;
+            JsonPropertyInfoValues<List<ApiInfluencer>> info16 = new JsonPropertyInfoValues<List<ApiInfluencer>> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Influencers,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).Influencers = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Influencers",
+                JsonPropertyName = "_aInfluencers",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Influencers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(List<ApiInfluencer>), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[16] = JsonMetadataServices.CreatePropertyInfo<List<ApiInfluencer>>(options, info16);
+            properties[16].IsGetNullable = false;
+            properties[16].IsSetNullable = false;
+            JsonPropertyInfoValues<List<ApiInfluencer>> info17 = new JsonPropertyInfoValues<List<ApiInfluencer>> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdate),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdate)obj).Influences,
+                Setter = static (obj, value) => ((ApiModUpdate)obj).Influences = value,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Influences",
+                JsonPropertyName = "_aInfluences",
+                AttributeProviderFactory = static () => typeof(ApiModUpdate).GetProperty("Influences", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(List<ApiInfluencer>), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[17] = JsonMetadataServices.CreatePropertyInfo<List<ApiInfluencer>>(options, info17);
+            properties[17].IsGetNullable = false;
+            properties[17].IsSetNullable = false;
             return properties;
         }
 
@@ -183,21 +359,42 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             }
 
             writer.WriteStartObject();
-            writer.WriteNumber(PropName__idRow, value.UpdateId);
-            // A null Title, Text or Version is written as a JSON null, because WriteString with a
+            writer.WriteString(PropName__idRow, value.Id);
+            // A null Id, Name, Text or Version is written as a JSON null, because WriteString with a
             // null string emits null.
-            writer.WriteString(PropName__sName, value.Title);
+            writer.WriteString(PropName__sName, value.Name);
             writer.WriteString(PropName__sText, value.Text);
             writer.WriteString(PropName__sVersion, value.Version);
-            writer.WriteNumber(PropName__tsDateAdded, value.DateAdded);
+            writer.WriteNumber(PropName__tsDateAdded, value.ReleaseDate);
             writer.WriteBoolean(PropName__bIsSignificant, value.IsSignificant);
             writer.WritePropertyName(PropName__aChangeLog);
-            // An element that was never filled holds a default JsonElement with an Undefined
-            // ValueKind, and the element serializer may throw on that instead of writing null.
-            System.Text.Json.JsonSerializer.Serialize(writer, value.ChangeLog, JsonElement);
+            // An element that no key filled holds a default JsonElement with an Undefined ValueKind,
+            // which the element serializer throws on, so it is written as null.
+            if (value.ChangeLog.ValueKind == JsonValueKind.Undefined)
+                writer.WriteNullValue();
+            else
+                System.Text.Json.JsonSerializer.Serialize(writer, value.ChangeLog, JsonElement);
             writer.WriteBoolean(PropName__bHasFiles, value.HasFiles);
             writer.WritePropertyName(PropName__aFiles);
-            System.Text.Json.JsonSerializer.Serialize(writer, value.Files, JsonElement);
+            if (value.Files.ValueKind == JsonValueKind.Undefined)
+                writer.WriteNullValue();
+            else
+                System.Text.Json.JsonSerializer.Serialize(writer, value.Files, JsonElement);
+            writer.WriteNumber(PropName__nLikeCount, value.LikeCount);
+            writer.WriteNumber(PropName__tsDateUpdated, value.UpdatedDate);
+            writer.WriteNumber(PropName__nViewCount, value.ViewCount);
+            writer.WritePropertyName(PropName__aPreviewMedia);
+            System.Text.Json.JsonSerializer.Serialize(writer, value.Preview, ApiPreviewMedia);
+            writer.WritePropertyName(PropName__aSubmitter);
+            System.Text.Json.JsonSerializer.Serialize(writer, value.Submitter, ApiModSubmitter);
+            writer.WritePropertyName(PropName__aRootCategory);
+            System.Text.Json.JsonSerializer.Serialize(writer, value.RootCategory, ApiRootCategory);
+            writer.WritePropertyName(PropName__aCategory);
+            System.Text.Json.JsonSerializer.Serialize(writer, value.Category, ApiCategoryItem);
+            writer.WritePropertyName(PropName__aInfluencers);
+            ListApiInfluencerSerializeHandler(writer, value.Influencers);
+            writer.WritePropertyName(PropName__aInfluences);
+            ListApiInfluencerSerializeHandler(writer, value.Influences);
             writer.WriteEndObject();
         }
         /// <summary>
@@ -210,15 +407,15 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             new JsonParameterInfoValues {
                 // IsMemberInitializer marks each entry as an init-only member set by an object
                 // initializer, not a real constructor argument. A member absent from the JSON
-                // keeps its type's default, for example 0 for UpdateId and false for HasFiles.
-                Name = "UpdateId",
-                ParameterType = typeof(int),
+                // keeps its type's default, for example null for Id and false for HasFiles.
+                Name = "Id",
+                ParameterType = typeof(string),
                 Position = 0,
                 IsNullable = false,
                 IsMemberInitializer = true
             },
             new JsonParameterInfoValues {
-                Name = "Title",
+                Name = "Name",
                 ParameterType = typeof(string),
                 Position = 1,
                 IsNullable = true,
@@ -239,7 +436,7 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
                 IsMemberInitializer = true
             },
             new JsonParameterInfoValues {
-                Name = "DateAdded",
+                Name = "ReleaseDate",
                 ParameterType = typeof(long),
                 Position = 4,
                 IsNullable = false,
@@ -292,7 +489,7 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             if (!TryGetTypeInfoForRuntimeCustomConverter<ApiModUpdateList>(options, out JsonTypeInfo<ApiModUpdateList> jsonTypeInfo)) {
                 JsonObjectInfoValues<ApiModUpdateList> objectInfo = new JsonObjectInfoValues<ApiModUpdateList> {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = new System.Func<object[], ApiModUpdateList>(static args => new ApiModUpdateList {Records = (System.Collections.Generic.List<ApiModUpdate>?)args[0]}),
+                    ObjectWithParameterizedConstructorCreator = new System.Func<object[], ApiModUpdateList>(static args => new ApiModUpdateList {Updates = (System.Collections.Generic.List<ApiModUpdate>)args[0], ModId = (int)args[1]}),
                     PropertyMetadataInitializer = _ => ApiModUpdateListPropInit(options),
                     ConstructorParameterMetadataInitializer = ApiModUpdateListCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(ApiModUpdateList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
@@ -308,32 +505,50 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
         }
         
         /// <summary>
-        /// Holds one property, Records, named "_aRecords" in JSON. The list is nullable, and its
+        /// Holds Updates, named "_aRecords" in JSON, and ModId, named "_idRow". The list is nullable, and its
         /// element contract comes from the ApiModUpdate metadata.
         /// </summary>
         private static JsonPropertyInfo[] ApiModUpdateListPropInit(JsonSerializerOptions options) {
-            JsonPropertyInfo[] properties = new JsonPropertyInfo[1];
-            JsonPropertyInfoValues<System.Collections.Generic.List<ApiModUpdate>?> info0 = new JsonPropertyInfoValues<System.Collections.Generic.List<ApiModUpdate>?>();
-            info0.IsProperty = true;
-            info0.IsPublic = true;
-            info0.IsVirtual = false;
-            info0.DeclaringType = typeof(ApiModUpdateList);
-            info0.Converter = null;
-            info0.Getter = static obj => ((ApiModUpdateList)obj).Records;
-            info0.Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode.");
-            info0.IgnoreCondition = null;
-            info0.HasJsonInclude = false;
-            info0.IsExtensionData = false;
-            info0.NumberHandling = null;
-            info0.PropertyName = "Records";
-            info0.JsonPropertyName = "_aRecords";
-            info0.AttributeProviderFactory = static () => typeof(ApiModUpdateList).GetProperty("Records", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<ApiModUpdate>), global::System.Array.Empty<global::System.Type>(), null);
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[2];
+            JsonPropertyInfoValues<System.Collections.Generic.List<ApiModUpdate>?> info0 = new JsonPropertyInfoValues<System.Collections.Generic.List<ApiModUpdate>?> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdateList),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdateList)obj).Updates,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Updates",
+                JsonPropertyName = "_aRecords",
+                AttributeProviderFactory = static () => typeof(ApiModUpdateList).GetProperty("Updates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(System.Collections.Generic.List<ApiModUpdate>), global::System.Array.Empty<global::System.Type>(), null),
+            };
             properties[0] = JsonMetadataServices.CreatePropertyInfo<System.Collections.Generic.List<ApiModUpdate>?>(options, info0);
+            JsonPropertyInfoValues<int> info1 = new JsonPropertyInfoValues<int> {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(ApiModUpdateList),
+                Converter = null,
+                Getter = static obj => ((ApiModUpdateList)obj).ModId,
+                Setter = static (obj, value) => throw new System.InvalidOperationException("Setting init-only properties is not supported in source generation mode."),
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ModId",
+                JsonPropertyName = "_idRow",
+                AttributeProviderFactory = static () => typeof(ApiModUpdateList).GetProperty("ModId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(int), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[1] = JsonMetadataServices.CreatePropertyInfo<int>(options, info1);
             return properties;
         }
 
         /// <summary>
-        /// A null list object is written as a JSON null. A null Records inside it is passed on to
+        /// A null list object is written as a JSON null. A null Updates inside it is passed on to
         /// the list handler, which decides how a null list is written.
         /// </summary>
         private void ApiModUpdateListSerializeHandler(Utf8JsonWriter writer, ApiModUpdateList? value) {
@@ -344,19 +559,27 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
 
             writer.WriteStartObject();
             writer.WritePropertyName(PropName__aRecords);
-            ListApiModUpdateSerializeHandler(writer, value.Records);
+            ListApiModUpdateSerializeHandler(writer, value.Updates);
+            writer.WriteNumber(PropName__idRow, value.ModId);
             writer.WriteEndObject();
         }
         /// <summary>
-        /// The single entry at Position 0 must match properties[0] in ApiModUpdateListPropInit and
-        /// args[0] in the object creator above. IsNullable is true because Records may be null.
+        /// Each entry at Position N must match properties[N] in ApiModUpdateListPropInit and
+        /// args[N] in the object creator above. IsNullable is true because Updates may be null.
         /// </summary>
         private static JsonParameterInfoValues[] ApiModUpdateListCtorParamInit() => new JsonParameterInfoValues[] {
             new JsonParameterInfoValues {
-                Name = "Records",
+                Name = "Updates",
                 ParameterType = typeof(System.Collections.Generic.List<ApiModUpdate>),
                 Position = 0,
                 IsNullable = true,
+                IsMemberInitializer = true
+            },
+            new JsonParameterInfoValues {
+                Name = "ModId",
+                ParameterType = typeof(int),
+                Position = 1,
+                IsNullable = false,
                 IsMemberInitializer = true
             }};
         

@@ -5,7 +5,7 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization
     // fails at runtime rather than at compile time. A new model, or a new closed generic such as
     // another ApiPaginatedResponse<T> or List<T>, needs its own attribute here. WriteIndented
     // affects only output written through this context; reading accepts any whitespace. The class
-    // must stay partial because the generator supplies the rest of it, including the Default
+    // must stay partial because its other files supply the rest of it, including the Default
     // instance and one typed property per listed type. Listing a type also covers the types its
     // members reference, though those get no named property unless listed.
     [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = true)]

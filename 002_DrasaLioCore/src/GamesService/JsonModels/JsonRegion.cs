@@ -1,0 +1,3 @@
+namespace DrasaLio.Core.GamesService.JsonModels;
+
+internal class JsonRegion : JsonBaseNameable;
