@@ -19,10 +19,6 @@ internal partial class GameBananaApiJsonContext : JsonSerializerContext, IJsonTy
 
     protected override JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
 
-    public GameBananaApiJsonContext() : base(null)
-    {
-    }
-
     public GameBananaApiJsonContext(JsonSerializerOptions options) : base(options)
     {
     }
