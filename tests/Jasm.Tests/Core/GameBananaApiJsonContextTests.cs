@@ -1,3 +1,4 @@
+using System.Text;
 using System.Text.Json;
 using DrasaLio.Core.Services.GameBanana.Serialization;
 using Xunit;
@@ -105,5 +106,22 @@ public class GameBananaApiJsonContextTests
         Assert.Equal(JsonValueKind.Null, back.Updates[1].ChangeLog.ValueKind);
         Assert.Equal("helper", back.Updates[0].Influencers[0].Name);
         Assert.Equal(written, JsonSerializer.Serialize(back, Context.ApiModUpdateList));
+    }
+
+    [Fact]
+    public async Task UpdateWithoutChangeLogOrFilesWritesToStreamAsToString()
+    {
+        const string json = """
+            { "_idRow": 4321, "_aRecords": [ { "_idRow": 901, "_sName": "v1", "_aFiles": [ { "_idRow": 1 } ] }, { "_idRow": 902, "_aChangeLog": [] } ] }
+            """;
+        var list = JsonSerializer.Deserialize(json, Context.ApiModUpdateList)!;
+
+        var update = new MemoryStream();
+        await JsonSerializer.SerializeAsync(update, list.Updates[0], Context.ApiModUpdate);
+        var whole = new MemoryStream();
+        await JsonSerializer.SerializeAsync(whole, list, Context.ApiModUpdateList);
+
+        Assert.Equal(JsonSerializer.Serialize(list.Updates[0], Context.ApiModUpdate), Encoding.UTF8.GetString(update.ToArray()));
+        Assert.Equal(JsonSerializer.Serialize(list, Context.ApiModUpdateList), Encoding.UTF8.GetString(whole.ToArray()));
     }
 }

@@ -368,18 +368,12 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             writer.WriteNumber(PropName__tsDateAdded, value.ReleaseDate);
             writer.WriteBoolean(PropName__bIsSignificant, value.IsSignificant);
             writer.WritePropertyName(PropName__aChangeLog);
-            // An element that no key filled holds a default JsonElement with an Undefined ValueKind,
-            // which the element serializer throws on, so it is written as null.
-            if (value.ChangeLog.ValueKind == JsonValueKind.Undefined)
-                writer.WriteNullValue();
-            else
-                System.Text.Json.JsonSerializer.Serialize(writer, value.ChangeLog, JsonElement);
+            // An element that no key filled (Undefined ValueKind) is written as null by the
+            // context's JsonElement converter.
+            System.Text.Json.JsonSerializer.Serialize(writer, value.ChangeLog, JsonElement);
             writer.WriteBoolean(PropName__bHasFiles, value.HasFiles);
             writer.WritePropertyName(PropName__aFiles);
-            if (value.Files.ValueKind == JsonValueKind.Undefined)
-                writer.WriteNullValue();
-            else
-                System.Text.Json.JsonSerializer.Serialize(writer, value.Files, JsonElement);
+            System.Text.Json.JsonSerializer.Serialize(writer, value.Files, JsonElement);
             writer.WriteNumber(PropName__nLikeCount, value.LikeCount);
             writer.WriteNumber(PropName__tsDateUpdated, value.UpdatedDate);
             writer.WriteNumber(PropName__nViewCount, value.ViewCount);

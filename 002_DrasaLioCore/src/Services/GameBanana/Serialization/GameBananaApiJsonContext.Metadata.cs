@@ -1838,9 +1838,28 @@ internal partial class GameBananaApiJsonContext : JsonSerializerContext, IJsonTy
     private JsonTypeInfo<JsonElement> Create_JsonElement(JsonSerializerOptions options)
     {
         if (!TryGetTypeInfoForRuntimeCustomConverter<JsonElement>(options, out JsonTypeInfo<JsonElement> jsonTypeInfo))
-            jsonTypeInfo = JsonMetadataServices.CreateValueInfo<JsonElement>(options, JsonMetadataServices.JsonElementConverter);
+            jsonTypeInfo = JsonMetadataServices.CreateValueInfo<JsonElement>(options, new UndefinedAsNullJsonElementConverter());
         jsonTypeInfo.OriginatingResolver = this;
         return jsonTypeInfo;
+    }
+
+    /// <summary>
+    /// Reads an element as System.Text.Json does. An element that no key filled holds a default
+    /// JsonElement with an Undefined ValueKind, which System.Text.Json's own converter throws on;
+    /// it is written as null, on the fast path and through the property metadata alike.
+    /// </summary>
+    private sealed class UndefinedAsNullJsonElementConverter : JsonConverter<JsonElement>
+    {
+        public override JsonElement Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
+            System.Text.Json.JsonElement.ParseValue(ref reader);
+
+        public override void Write(Utf8JsonWriter writer, JsonElement value, JsonSerializerOptions options)
+        {
+            if (value.ValueKind == JsonValueKind.Undefined)
+                writer.WriteNullValue();
+            else
+                value.WriteTo(writer);
+        }
     }
 
     private static readonly JsonEncodedText PropName__aMetadata = JsonEncodedText.Encode("_aMetadata");
