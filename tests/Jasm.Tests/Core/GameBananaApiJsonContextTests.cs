@@ -99,6 +99,8 @@ public class GameBananaApiJsonContextTests
         Assert.Equal(JsonValueKind.Undefined, list.Updates[1].ChangeLog.ValueKind);
         Assert.Empty(list.Updates[1].Influencers);
         Assert.NotNull(list.Updates[1].Preview);
+        Assert.Equal("", JsonSerializer.Deserialize("""{ "_sName": "v0" }""", Context.ApiModUpdate)!.Id);
+        Assert.Empty(JsonSerializer.Deserialize("""{ "_idRow": 4321 }""", Context.ApiModUpdateList)!.Updates);
 
         var written = JsonSerializer.Serialize(list, Context.ApiModUpdateList);
         var back = JsonSerializer.Deserialize(written, Context.ApiModUpdateList)!;

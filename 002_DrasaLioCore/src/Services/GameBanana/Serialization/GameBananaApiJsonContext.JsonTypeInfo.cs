@@ -401,11 +401,13 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             new JsonParameterInfoValues {
                 // IsMemberInitializer marks each entry as an init-only member set by an object
                 // initializer, not a real constructor argument. A member absent from the JSON
-                // keeps its type's default, for example null for Id and false for HasFiles.
+                // keeps its type's default, for example false for HasFiles; Id keeps the model's "".
                 Name = "Id",
                 ParameterType = typeof(string),
                 Position = 0,
                 IsNullable = false,
+                HasDefaultValue = true,
+                DefaultValue = string.Empty,
                 IsMemberInitializer = true
             },
             new JsonParameterInfoValues {
@@ -483,7 +485,7 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             if (!TryGetTypeInfoForRuntimeCustomConverter<ApiModUpdateList>(options, out JsonTypeInfo<ApiModUpdateList> jsonTypeInfo)) {
                 JsonObjectInfoValues<ApiModUpdateList> objectInfo = new JsonObjectInfoValues<ApiModUpdateList> {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = new System.Func<object[], ApiModUpdateList>(static args => new ApiModUpdateList {Updates = (System.Collections.Generic.List<ApiModUpdate>)args[0], ModId = (int)args[1]}),
+                    ObjectWithParameterizedConstructorCreator = new System.Func<object[], ApiModUpdateList>(static args => new ApiModUpdateList {Updates = (System.Collections.Generic.List<ApiModUpdate>)args[0] ?? [], ModId = (int)args[1]}),
                     PropertyMetadataInitializer = _ => ApiModUpdateListPropInit(options),
                     ConstructorParameterMetadataInitializer = ApiModUpdateListCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(ApiModUpdateList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
@@ -559,7 +561,8 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
         }
         /// <summary>
         /// Each entry at Position N must match properties[N] in ApiModUpdateListPropInit and
-        /// args[N] in the object creator above. IsNullable is true because Updates may be null.
+        /// args[N] in the object creator above. Updates may be null in the JSON; the creator reads a
+        /// missing or null list as an empty one, as the model starts it.
         /// </summary>
         private static JsonParameterInfoValues[] ApiModUpdateListCtorParamInit() => new JsonParameterInfoValues[] {
             new JsonParameterInfoValues {
