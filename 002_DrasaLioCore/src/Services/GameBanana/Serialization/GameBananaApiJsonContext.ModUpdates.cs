@@ -485,7 +485,7 @@ namespace DrasaLio.Core.Services.GameBanana.Serialization {
             if (!TryGetTypeInfoForRuntimeCustomConverter<ApiModUpdateList>(options, out JsonTypeInfo<ApiModUpdateList> jsonTypeInfo)) {
                 JsonObjectInfoValues<ApiModUpdateList> objectInfo = new JsonObjectInfoValues<ApiModUpdateList> {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = new System.Func<object[], ApiModUpdateList>(static args => new ApiModUpdateList {Updates = (System.Collections.Generic.List<ApiModUpdate>)args[0] ?? [], ModId = (int)args[1]}),
+                    ObjectWithParameterizedConstructorCreator = static args => new ApiModUpdateList {Updates = (System.Collections.Generic.List<ApiModUpdate>)args[0] ?? [], ModId = (int)args[1]},
                     PropertyMetadataInitializer = _ => ApiModUpdateListPropInit(options),
                     ConstructorParameterMetadataInitializer = ApiModUpdateListCtorParamInit,
                     ConstructorAttributeProviderFactory = static () => typeof(ApiModUpdateList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<global::System.Type>(), null),
